@@ -16,6 +16,21 @@ namespace PDFViewerLib
     [ComImport()]
     public class AxPDFViewerClass : IAxPDFViewer, AxPDFViewer, _IAxPDFViewerEvents_Event {
         
+        // Events:
+        public virtual extern event _IAxPDFViewerEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+        
+        public virtual extern event _IAxPDFViewerEvents_NotifyDragRectEventHandler NotifyDragRect;
+        
+        public virtual extern event _IAxPDFViewerEvents_NotifyClickPointEventHandler NotifyClickPoint;
+        
+        public virtual extern event _IAxPDFViewerEvents_NotifyClickFieldEventHandler NotifyClickField;
+        
+        public virtual extern event _IAxPDFViewerEvents_NotifySignHashEventHandler NotifySignHash;
+        
+        public virtual extern event _IAxPDFViewerEvents_NotifyPreRemoveSignatureEventHandler NotifyPreRemoveSignature;
+        
+        public virtual extern event _IAxPDFViewerEvents_NotifySignatureRemovedEventHandler NotifySignatureRemoved;
+        
         // Methods:
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
