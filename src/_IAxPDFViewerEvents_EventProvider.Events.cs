@@ -1,6 +1,6 @@
 /*
  * The rest of the event provider: the events of _IAxPDFViewerEvents_Event, each handing on to the
- * add and remove methods in Interop.PDFViewer.cs, and the cleanup that Dispose runs.
+ * add and remove methods in _IAxPDFViewerEvents_EventProvider.cs, and the cleanup that Dispose runs.
  */
 namespace PDFViewerLib
 {
