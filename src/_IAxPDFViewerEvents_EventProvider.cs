@@ -39,18 +39,18 @@ namespace PDFViewerLib
         }
         
         /// <summary>
-        /// Looks up the connection point for the event interface identified by the GUID below and
-        /// starts an empty helper list. The add methods call it while holding the lock, and only
-        /// when m_ConnectionPoint is null.
+        /// Looks up the connection point for the _IAxPDFViewerEvents interface and starts an empty
+        /// helper list. The add methods call it while holding the lock, and only when
+        /// m_ConnectionPoint is null.
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmp_guid = new System.Guid(new byte[] { 205, 29, 243, 52, 143, 16, 107, 74, 188, 48, 186, 98, 83, 7, 89, 64 });
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+            System.Guid eventsGuid = typeof(_IAxPDFViewerEvents).GUID;
             // If FindConnectionPoint throws, the exception leaves Init before either field is
             // assigned, so m_ConnectionPoint stays null and the next add tries the lookup again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // A fresh list goes with each new connection point, matching the remove methods, which
             // clear both fields together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
