@@ -63,7 +63,6 @@ namespace PDFViewerLib
         public void add_NotifyCtrlReady(_IAxPDFViewerEvents_NotifyCtrlReadyEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             // Holding the lock across Init, Advise and the list update keeps a concurrent remove
             // from releasing the connection point between those steps.
             Monitor.Enter(this);
@@ -76,12 +75,10 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
                 // Advise hands the helper to the server and returns the cookie that Unadvise later
                 // needs. If Advise throws, the finally block still releases the lock and the
                 // helper is never stored.
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 // Only this event's delegate field is set here. The remove methods match on that
                 // one field, which lets helpers for different events share one list.
                 sinkObject.m_NotifyCtrlReadyDelegate = value;
@@ -162,7 +159,6 @@ namespace PDFViewerLib
         public void add_NotifyDragRect(_IAxPDFViewerEvents_NotifyDragRectEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -173,11 +169,9 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
                 // Each helper is advised separately on the same connection point, so the server
                 // holds one sink per registered handler rather than one per provider.
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 sinkObject.m_NotifyDragRectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkObject);
             }
@@ -249,7 +243,6 @@ namespace PDFViewerLib
         public void add_NotifyClickPoint(_IAxPDFViewerEvents_NotifyClickPointEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -258,11 +251,9 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is kept on the helper itself, since the list holds only helpers and
                 // remove needs the cookie to unadvise.
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 sinkObject.m_NotifyClickPointDelegate = value;
                 m_aEventSinkHelpers.Add(sinkObject);
             }
@@ -334,7 +325,6 @@ namespace PDFViewerLib
         public void add_NotifyClickField(_IAxPDFViewerEvents_NotifyClickFieldEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -343,11 +333,9 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
                 // A failure here leaves any connection point found by Init in place with an empty
                 // list, and the next add reuses it.
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 sinkObject.m_NotifyClickFieldDelegate = value;
                 m_aEventSinkHelpers.Add(sinkObject);
             }
@@ -418,7 +406,6 @@ namespace PDFViewerLib
         public void add_NotifySignHash(_IAxPDFViewerEvents_NotifySignHashEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -427,11 +414,9 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
-                // The helper is advised before its delegate field is assigned, and the cookie is
-                // stored right after Advise returns.
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                // The helper is advised before its delegate field is assigned, and Advise stores
+                // the cookie on the helper itself.
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 sinkObject.m_NotifySignHashDelegate = value;
                 m_aEventSinkHelpers.Add(sinkObject);
             }
@@ -501,7 +486,6 @@ namespace PDFViewerLib
         public void add_NotifyPreRemoveSignature(_IAxPDFViewerEvents_NotifyPreRemoveSignatureEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -510,11 +494,9 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
                 // A new helper is created for every add, so adding the same delegate to two events
                 // gives two separate sinks and cookies.
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 sinkObject.m_NotifyPreRemoveSignatureDelegate = value;
                 m_aEventSinkHelpers.Add(sinkObject);
             }
@@ -582,7 +564,6 @@ namespace PDFViewerLib
         public void add_NotifySignatureRemoved(_IAxPDFViewerEvents_NotifySignatureRemovedEventHandler value)
         {
             _IAxPDFViewerEvents_SinkHelper sinkObject;
-            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -591,9 +572,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 sinkObject = new _IAxPDFViewerEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkObject, out cookie);
-                sinkObject.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkObject, out sinkObject.m_dwCookie);
                 // Storing the handler only after Advise succeeds means a failed Advise leaves no
                 // helper in the list.
                 sinkObject.m_NotifySignatureRemovedDelegate = value;
