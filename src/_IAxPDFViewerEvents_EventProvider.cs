@@ -115,10 +115,7 @@ namespace PDFViewerLib
                         do
                         {
                             sinkObject = ((_IAxPDFViewerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            if (((
-                                (sinkObject.m_NotifyCtrlReadyDelegate != null) 
-                                && sinkObject.m_NotifyCtrlReadyDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifyCtrlReadyDelegate != null) && sinkObject.m_NotifyCtrlReadyDelegate.Equals(value)))
                             {
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the helper stays out of the list and the connection
@@ -204,10 +201,7 @@ namespace PDFViewerLib
                             sinkObject = ((_IAxPDFViewerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // The null test comes before Equals, so helpers with no drag-rectangle
                             // delegate are skipped without calling Equals.
-                            if (((
-                                (sinkObject.m_NotifyDragRectDelegate != null) 
-                                && sinkObject.m_NotifyDragRectDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifyDragRectDelegate != null) && sinkObject.m_NotifyDragRectDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
@@ -286,10 +280,7 @@ namespace PDFViewerLib
                         do
                         {
                             sinkObject = ((_IAxPDFViewerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            if (((
-                                (sinkObject.m_NotifyClickPointDelegate != null) 
-                                && sinkObject.m_NotifyClickPointDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifyClickPointDelegate != null) && sinkObject.m_NotifyClickPointDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvise uses the cookie stored at add time, so the server drops
@@ -369,10 +360,7 @@ namespace PDFViewerLib
                             // Only helpers whose clicked-form-field delegate equals value match. A
                             // ready or drag-rectangle helper holding the same delegate is not
                             // matched here.
-                            if (((
-                                (sinkObject.m_NotifyClickFieldDelegate != null) 
-                                && sinkObject.m_NotifyClickFieldDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifyClickFieldDelegate != null) && sinkObject.m_NotifyClickFieldDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
@@ -446,10 +434,7 @@ namespace PDFViewerLib
                         do
                         {
                             sinkObject = ((_IAxPDFViewerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            if (((
-                                (sinkObject.m_NotifySignHashDelegate != null) 
-                                && sinkObject.m_NotifySignHashDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifySignHashDelegate != null) && sinkObject.m_NotifySignHashDelegate.Equals(value)))
                             {
                                 // RemoveAt shifts later helpers down by one. That does not matter
                                 // here, because the loop ends at this match.
@@ -526,10 +511,7 @@ namespace PDFViewerLib
                         do
                         {
                             sinkObject = ((_IAxPDFViewerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            if (((
-                                (sinkObject.m_NotifyPreRemoveSignatureDelegate != null) 
-                                && sinkObject.m_NotifyPreRemoveSignatureDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifyPreRemoveSignatureDelegate != null) && sinkObject.m_NotifyPreRemoveSignatureDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
@@ -605,10 +587,7 @@ namespace PDFViewerLib
                         do
                         {
                             sinkObject = ((_IAxPDFViewerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            if (((
-                                (sinkObject.m_NotifySignatureRemovedDelegate != null) 
-                                && sinkObject.m_NotifySignatureRemovedDelegate.Equals(value)) 
-                                        == true))
+                            if (((sinkObject.m_NotifySignatureRemovedDelegate != null) && sinkObject.m_NotifySignatureRemovedDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // The cookie passed here is the one returned by Advise when this
