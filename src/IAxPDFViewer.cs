@@ -36,7 +36,7 @@ namespace PDFViewerLib
         [DispId(0x13)]
         void SetTimestampServer([In, MarshalAs(UnmanagedType.BStr)] string strURL);
 
-        [DispId(20)]
+        [DispId(0x14)]
         void SetSignatureHashAlg([In, MarshalAs(UnmanagedType.BStr)] string strHashAlg);
 
         [DispId(0x15)]
@@ -68,7 +68,7 @@ namespace PDFViewerLib
         [DispId(0x31)]
         int GetCurrentPageNo();
 
-        [DispId(50)]
+        [DispId(0x32)]
         float GetPageWidth([In] int nPageNo);
 
         [DispId(0x33)]
@@ -104,7 +104,7 @@ namespace PDFViewerLib
         [DispId(0x43)]
         float ZoomValue();
 
-        [DispId(80)]
+        [DispId(0x50)]
         void DuplicateDocToExtendScreen();
 
         [DispId(0x51)]
@@ -143,7 +143,7 @@ namespace PDFViewerLib
         [DispId(0x63)]
         void SetUseExternalSigner([In, MarshalAs(UnmanagedType.BStr)] string strSignAlg, [In, MarshalAs(UnmanagedType.Struct), Optional] object strBase64SM2PubCert, [In, MarshalAs(UnmanagedType.Struct), Optional] object strUserParam);
 
-        [DispId(100)]
+        [DispId(0x64)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string SignHashPKCS7([In, MarshalAs(UnmanagedType.BStr)] string strSignAlg, [In, MarshalAs(UnmanagedType.BStr)] string strHashAlg, [In, MarshalAs(UnmanagedType.BStr)] string strBase64Hash, [In] bool bAttached, [In, MarshalAs(UnmanagedType.Struct), Optional] object strUserParam);
 
@@ -163,7 +163,7 @@ namespace PDFViewerLib
         [DispId(0x81)]
         void AddSignaturePosition([In] int nPageNo, [In] float x, [In] float y, [In, MarshalAs(UnmanagedType.Struct), Optional] object reserved1, [In, MarshalAs(UnmanagedType.Struct), Optional] object reserved2);
 
-        [DispId(130)]
+        [DispId(0x82)]
         void SignFile_Invisible();
 
         [DispId(0x83)]
@@ -194,7 +194,7 @@ namespace PDFViewerLib
         [DispId(0x94)]
         void SignField_KeyImage([In, MarshalAs(UnmanagedType.BStr)] string strFieldName);
 
-        [DispId(160)]
+        [DispId(0xa0)]
         int GetSignatureCount();
 
         [DispId(0xa1)]
